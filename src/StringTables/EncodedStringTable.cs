@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using System.Text;
 
 namespace StringTables
@@ -9,7 +8,6 @@ namespace StringTables
 	/// previous length. For example, 0 + 27 = 27 and 27 + 9 = 36. Changing one length means
 	/// shifting every later offset by the same amount.
 	/// </summary>
-	[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
 	internal class EncodedStringTable
 	{
 		/// <summary>
